@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class EaseTest : MonoBehaviour {
+	public EaseTest() {
+	}
+	void Start() {
+	}
+	
+	void Update() {
+	}
+}

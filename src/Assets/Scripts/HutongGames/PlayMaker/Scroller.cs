@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class Scroller : MonoBehaviour {
+    public Rect bounds = new Rect(0, 0, 100, 100);
+
+    // Update is called once per frame
+    public virtual void Update() {
+    }
+    public virtual void OnPositionReset() {
+    }
+}

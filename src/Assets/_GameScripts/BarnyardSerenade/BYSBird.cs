@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public class BYSBird : MonoBehaviour 
+{
+	//--------------------------------------------------------
+	public BYSBird()
+	{
+	}
+	//--------------------------------------------------------
+	public void Update()
+	{
+	}
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class BREyeFollower : BRScrollClip 
+{
+	public GameObject followTarget;
+	
+	//------------------------------------------------------
+	public BREyeFollower()
+	{
+	}
+	//------------------------------------------------------
+	public override void Update()
+	{
+	}
+}

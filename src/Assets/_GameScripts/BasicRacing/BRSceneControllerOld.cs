@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class BRSceneControllerOld : MonoBehaviour 
+{
+	//-------------------------------------------------------
+	public BRSceneControllerOld()
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class BWLCar : LegoGroup 
+{
+	//--------------------------------------------
+	public BWLCar()
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class BWLDuck : LegoGroup 
+{
+	//----------------------------------------------
+	public BWLDuck()
+	{
+	}
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class BWLHSpinner : MonoBehaviour 
+{
+	//--------------------------------------------------
+	public BWLHSpinner()
+	{
+	}
+
+	//--------------------------------------------------
+	public void Update()
+	{
+	}
+}

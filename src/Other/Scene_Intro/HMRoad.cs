@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class HMRoad : MeshRoad {
+	public override void Start() {
+        base.Start();
+	}
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class HMStarRandomizer : MonoBehaviour {
+    public void Awake() {
+    }
+}

@@ -1,0 +1,29 @@
+using UnityEngine;
+using System;
+
+public class SOBPurpleStar : SimpleButton
+{
+	public GameObject tail;
+
+	public override void Awake(){
+		base.Awake();
+		onClick.Subscribe(Touched);
+	}
+
+	public void OnSpawn(){
+		ResetPosition();
+	}
+
+	protected void Touched(object sender, EventArgs e, GameObject gameObjet){
+		transform.position = new Vector3(0, 10f, 0);
+	}
+
+	public void StarDone(){
+		ResetPosition();
+	}
+
+	public override void Update(){
+		if(transform.localPosition.y > 6f)
+			transform.localPosition += new Vector3(0, -SortOutBluesSceneController.force * 2f * Time.deltaTime, 0);
+	}
+}

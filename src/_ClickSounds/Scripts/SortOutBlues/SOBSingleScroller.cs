@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class SOBSingleScroller : MonoBehaviour
+{
+	public float modifier;
+	public float yMax;
+	public bool isAnimating;
+
+	public void Update(){
+	}
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class SOBSky : MonoBehaviour
+{
+	public float textureSpeed;
+
+	public void Update(){
+	}
+}

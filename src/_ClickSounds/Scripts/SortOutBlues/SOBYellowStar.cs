@@ -1,0 +1,27 @@
+using UnityEngine;
+using System;
+
+public class SOBYellowStar : SimpleButton
+{
+	protected bool isSpinning = false;
+
+	public void Reset(){
+		StopCoroutine("Spin");
+
+		transform.localScale = new Vector3(25f, 25f, 25f);
+	}
+
+	protected void Touched(object sender, EventArgs e, GameObject gameObjet){
+	}
+
+	protected void Spin(){
+		if(!isSpinning){
+			isSpinning = true;
+
+			iTween.RotateTo(transform.gameObject, iTween.Hash("rotation", new Vector3(0, 0, 360), "time", 0f));
+		}
+	}
+
+	public void DoneSpinning(){
+	}
+}

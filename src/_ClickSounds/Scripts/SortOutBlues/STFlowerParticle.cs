@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class STFlowerParticle : STShakeParticle
+{
+	protected float changeDirectionTime;
+	public float randSeedX;
+	public float randSeedY;
+	protected float timer;
+
+	public override void Update()
+	{
+	}
+
+	public override void Reset()
+	{
+	}
+}

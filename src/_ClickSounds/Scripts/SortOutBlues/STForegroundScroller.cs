@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class STForegroundScroller : MonoBehaviour
+{
+	public void Update()
+	{
+	}
+}

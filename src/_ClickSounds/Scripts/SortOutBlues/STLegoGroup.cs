@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class STLegoGroup : LegoGroup
+{
+	public override void Start()
+	{
+	}
+}

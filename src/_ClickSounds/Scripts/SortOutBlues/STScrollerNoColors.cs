@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class STScrollerNoColors : Scroller
+{
+	public void Update()
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class STTextureTrack : MonoBehaviour
+{
+	void Start()
+	{
+	}
+
+	void Update()
+	{
+	}
+}

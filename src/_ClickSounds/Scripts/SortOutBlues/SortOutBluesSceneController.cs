@@ -1,0 +1,69 @@
+using UnityEngine;
+using System;
+using System.Collections.Generic;
+
+public partial class SortOutBluesSceneController : SceneController
+{	
+	public AudioEffect[] moons;
+	public AudioEffect[] asteroids;
+	public AudioEffect[] planetEffects;
+	public GameObject sky;
+	public SOBRocket rocket;
+	public SOBStarCreator stars;
+	public List<SOBFloatingLego> blues;
+	public SOBSingleScroller moon;
+	public List<SOBLegoStack> legos;
+	protected SOBLegoStack selectedLegos;
+
+	protected int legoIndex = 1;
+	public SOAsteroid[] asteroidGroup;
+
+	public SOBPlanetRotator planets;
+
+	public void Awake(){
+		base.Awake();
+
+		foreach(SOBLegoStack legoStack in legos)
+		{
+			legoStack.LegosComplete += LegosComplete;
+			legoStack.LegosComplete += BringInNextLegoGroup;
+		}
+	}
+
+	public void Setup(){
+		rocket.TouchedSimpleButton += OnShake;
+	}
+
+	protected void FadeOutBlueSky(){
+	}
+
+	protected void BringInNextLegoGroup(){
+		if(legoIndex > legos.Count - 1){
+			StartCoroutine("WaitThentoEighies");
+		}
+		else{		
+			legos[legoIndex].DropIn();
+		}
+	}
+
+	protected void LegosComplete(){
+		stars.CreateStars();
+
+		foreach (SOBFloatingLego lego in blues)
+			lego.isAnimating = false;
+	}
+
+	public void OnShake(object sender, EventArgs e)
+	{
+		if(Input.GetMouseButton(0)){
+			foreach (SOBFloatingLego lego in blues)
+				lego.isAnimating = false;
+
+			foreach (SOAsteroid blueAsteroid in asteroidGroup)
+				blueAsteroid.enabled = false;
+		}
+	}
+
+	public void BringInPlanets(){
+	}
+}

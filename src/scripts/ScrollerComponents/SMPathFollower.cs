@@ -48,6 +48,13 @@ public class SMPathFollower : MonoBehaviour {
             transform.localPosition = new Vector3(vector.x, vector.y, transform.localPosition.z);
         }
     }
+    // starts the path again from pointA, at a random scale
+    public void OnScaleDownComplete() {
+        float scale = Random.Range(scaleMin, scaleMax);
+        transform.localScale = new Vector3(scale, scale, scale);
+        totalTime = 0;
+        _canMove = true;
+    }
     public void letMoveAfter(float delay) {
         StartCoroutine(_letMoveAfter(delay));
     }

@@ -25,6 +25,27 @@ public class SMRotationPulser : MonoBehaviour {
         ));
 	}
 
+	public void Rotationupdate(float rotation) {
+        transform.localEulerAngles = new Vector3(transform.localEulerAngles.x, transform.localEulerAngles.y, rotation);
+	}
+
+	// tweens back the other way, within rotationMin and rotationMax
+	public void UpdateTarget() {
+        float from = _targetRotation;
+        rotationStep = -rotationStep;
+        _targetRotation = Mathf.Clamp(from + rotationStep * 2.0f, rotationMin, rotationMax);
+	    iTween.ValueTo(gameObject, iTween.Hash(
+            "from", from,
+            "to", _targetRotation,
+            "easetype", iTween.EaseType.linear,
+            "time", rotationSpeed,
+            "oncompletetarget", gameObject,
+            "oncomplete", "UpdateTarget",
+            "onupdatetarget", gameObject,
+            "onupdate", "Rotationupdate"
+        ));
+	}
+
 	// Update is called once per frame
 	void Update () {
 	}

@@ -1,5 +1,6 @@
 using UnityEngine;
 using System;
+using System.Collections;
 using System.Collections.Generic;
 
 public partial class SOBPlanetRotator : MonoBehaviour
@@ -27,6 +28,28 @@ public partial class SOBPlanetRotator : MonoBehaviour
 		}
 
 		StartCoroutine(Scroll());
+	}
+
+	protected IEnumerator Scroll()
+	{
+		while(true)
+		{
+			if(!pauseScrolling)
+			{
+				for (int i = 0; i < planets.Count; i++)
+				{
+					rotations[i] += speeds[i] * Time.deltaTime;
+					planets[i].transform.localRotation = Quaternion.Euler(0, 0, rotations[i]);
+				}
+			}
+
+			yield return null;
+		}
+	}
+
+	protected void scaleBack(LegoPiece piece)
+	{
+		iTween.ScaleTo(piece.gameObject, new Vector3(1f, 1f, 1f), 1f);
 	}
 
 	public void Reset()
@@ -111,6 +134,8 @@ public partial class SOBPlanetRotator : MonoBehaviour
 						}	
 					}
 				}
+
+				tapPlanet = null;
 			}
 		}
 	}

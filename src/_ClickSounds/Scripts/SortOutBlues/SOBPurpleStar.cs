@@ -22,6 +22,11 @@ public class SOBPurpleStar : SimpleButton
 		ResetPosition();
 	}
 
+	// back above the top, at a random x
+	public void ResetPosition(){
+		transform.localPosition = new Vector3(UnityEngine.Random.Range(-2f, 2f), 10f, 0);
+	}
+
 	public override void Update(){
 		if(transform.localPosition.y > 6f)
 			transform.localPosition += new Vector3(0, -SortOutBluesSceneController.force * 2f * Time.deltaTime, 0);

@@ -1,5 +1,6 @@
 using UnityEngine;
 using System;
+using System.Collections;
 
 public partial class SOBRocket : SimpleButton {
 
@@ -20,10 +21,33 @@ public partial class SOBRocket : SimpleButton {
 	protected bool isMovingFast = false;
 	protected static bool isSpeedingUp;
 
+	public override void Awake(){
+		base.Awake();
+
+		TouchBegan += TouchedRocket;
+		tailRef = tail;
+	}
+
 	public void Start(){
 		isSpeedingUp = false;
 
 		StartCoroutine(Rocket());
+	}
+
+	// after a press, force climbs to maxForce; then it settles back to minForce
+	protected IEnumerator Rocket(){
+		while(true){
+			if(increaseForce){
+				force = Mathf.Min(force + forceRampup * Time.deltaTime, maxForce);
+
+				if(force >= maxForce)
+					increaseForce = false;
+			}
+			else
+				force += Mathf.Clamp(minForce - force, -forceRampup * Time.deltaTime, forceRampup * Time.deltaTime);
+
+			yield return null;
+		}
 	}
 
 	public void OnDisable()

@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Collections;
 
 public partial class SOBStarCreator : MonoBehaviour
 {
@@ -19,4 +20,20 @@ public partial class SOBStarCreator : MonoBehaviour
 	{
 		StartCoroutine("Stars");
 	}	
+
+	protected IEnumerator Stars()
+	{
+		GameObject[] prefabs = { yellowStar, whiteStar, purpleStar };
+		int[] counts = { numYellow, numWhite, numPurple };
+
+		for(int i = 0; i < prefabs.Length; i++){
+			for(int j = 0; j < counts[i]; j++){
+				GameObject star = Instantiate(prefabs[i]) as GameObject;
+				star.transform.parent = transform;
+				star.SendMessage("OnSpawn");
+
+				yield return new WaitForSeconds(spawnDelay);
+			}
+		}
+	}
 }

@@ -13,6 +13,11 @@ public class STSky : EaseCameraFollower
 	{
 	}
 
+	public void SetFloat(string propertyName, float value)
+	{
+		renderer.material.SetFloat(propertyName, value);
+	}
+
 	public void ShowSummer()
 	{
 	}

@@ -2,6 +2,13 @@ using UnityEngine;
 
 public class STTrainStation : MonoBehaviour
 {
+	protected bool gateClosed;
+
+	public void SetGate(bool closed)
+	{
+		gateClosed = closed;
+	}
+
 	public void Update(){
 		transform.position = new Vector3(transform.position.x, transform.position.y, transform.position.z - StickTogetherSceneController.force);
 		

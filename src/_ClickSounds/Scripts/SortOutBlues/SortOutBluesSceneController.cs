@@ -1,5 +1,6 @@
 using UnityEngine;
 using System;
+using System.Collections;
 using System.Collections.Generic;
 
 public partial class SortOutBluesSceneController : SceneController
@@ -16,6 +17,10 @@ public partial class SortOutBluesSceneController : SceneController
 	protected SOBLegoStack selectedLegos;
 
 	protected int legoIndex = 1;
+
+	public static float force {
+		get { return SOBRocket.force; }
+	}
 	public SOAsteroid[] asteroidGroup;
 
 	public SOBPlanetRotator planets;
@@ -30,6 +35,11 @@ public partial class SortOutBluesSceneController : SceneController
 		}
 	}
 
+	public override void Start(){
+		base.Start();
+		Setup();
+	}
+
 	public void Setup(){
 		rocket.TouchedSimpleButton += OnShake;
 	}
@@ -42,7 +52,7 @@ public partial class SortOutBluesSceneController : SceneController
 			StartCoroutine("WaitThentoEighies");
 		}
 		else{		
-			legos[legoIndex].DropIn();
+			legos[legoIndex++].DropIn();
 		}
 	}
 
@@ -64,6 +74,13 @@ public partial class SortOutBluesSceneController : SceneController
 		}
 	}
 
+	protected IEnumerator WaitThentoEighies(){
+		yield return new WaitForSeconds(2f);
+
+		BringInPlanets();
+	}
+
 	public void BringInPlanets(){
+		planets.ExpandPlanets();
 	}
 }

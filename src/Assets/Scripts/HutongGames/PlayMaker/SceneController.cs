@@ -27,6 +27,12 @@ public class SceneController : MonoBehaviour {
     public virtual void Awake() {
     }
     public virtual void Start() {
+        if (!useTestButtons) return;
+        foreach (GameObject button in testButtons) {
+            SimpleButton buttonScript = button.GetComponent<SimpleButton>();
+            buttonScript.TouchBegan += touchedTestButton;
+            buttonScripts.Add(buttonScript);
+        }
     }
     IEnumerator showNavSlicker() {
        	yield return null;
@@ -79,8 +85,10 @@ public class SceneController : MonoBehaviour {
         }
     }
     public void Pause() {
+        paused = true;
     }
     public void Play() {
+        paused = false;
     }
     public virtual void ShowEndScreen() {
     }

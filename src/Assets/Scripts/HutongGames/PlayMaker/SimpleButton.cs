@@ -1,4 +1,7 @@
 using UnityEngine;
+using System;
+using System.Collections;
+using System.Collections.Generic;
 
 public class SimpleButton : MonoBehaviour {
     public event TouchBeganEventHandler TouchBegan;
@@ -6,6 +9,15 @@ public class SimpleButton : MonoBehaviour {
     public event TouchMovedEventHandler TouchMoved;
     public event TouchStationaryEventHandler TouchStationary;
     public event TouchCancelledEventHandler TouchCancelled;
+    public event EventHandler TouchedSimpleButton;
+    [NonSerialized] public ClickHandlers onClick = new ClickHandlers();
+    public bool IsReady = true;
+
+    public class ClickHandlers : List<TouchBeganEventHandler> {
+        public void Subscribe(TouchBeganEventHandler handler) {
+            Add(handler);
+        }
+    }
 
 	public virtual void Awake() {
 	}
@@ -46,13 +58,30 @@ public class SimpleButton : MonoBehaviour {
 			    }
 	}
 	protected virtual void _TouchBegan() {
+		if (TouchBegan != null) TouchBegan(this, EventArgs.Empty, gameObject);
+		if (IsReady) _PressComplete();
 	}
 	protected virtual void _TouchEnded() {
+		if (TouchEnded != null) TouchEnded(this, EventArgs.Empty, gameObject);
 	}
 	protected virtual void _TouchMoved() {
 	}
 	protected virtual void _TouchStationary() {
 	}
 	protected virtual void _TouchCancelled() {
+		if (TouchCancelled != null) TouchCancelled(this, EventArgs.Empty, gameObject);
+	}
+	protected virtual void _PressComplete() {
+		if (TouchedSimpleButton != null) TouchedSimpleButton(this, EventArgs.Empty);
+		foreach (TouchBeganEventHandler handler in onClick) handler(this, EventArgs.Empty, gameObject);
+	}
+	// a short press animation; the button is not ready while it runs
+	public IEnumerator PressFeedback() {
+		IsReady = false;
+		Vector3 scale = transform.localScale;
+		transform.localScale = scale * 0.9f;
+		yield return new WaitForSeconds(0.15f);
+		transform.localScale = scale;
+		IsReady = true;
 	}
 }

@@ -29,6 +29,11 @@ public class StickTogetherSceneController : SceneController
   public enum Season{spring, summer, fall, winter}
   public static Season currentSeason;
 
+  public static float force
+  {
+    get { return STTrain.speed; }
+  }
+
   public override void Awake()
   {
     train.GetComponent<STTrain>().TouchedTrain += TouchedTrain;
@@ -37,7 +42,7 @@ public class StickTogetherSceneController : SceneController
     trainScript.BrokeTrack += BreakApartTrack;
     trainScript.OnTrackSlow += SlowDownForTrack;
     ground.OnSnowFinishChange += ChangeWeather;
-    track.OnComplete += RebuiltTrack;
+    track.CompletedBuild += RebuiltTrack;
     trainScript.StartedTrain += StartedTrain;
     trainScript.StoppedTrain += StoppedTrain;
     currentSeason = Season.winter;

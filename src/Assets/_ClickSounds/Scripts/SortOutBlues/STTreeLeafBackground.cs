@@ -20,19 +20,19 @@ public class STTreeLeafBackground : MonoBehaviour
 	protected void ChangeColor(List<Color> targetList){
 		switch (StickTogetherSceneController.currentSeason)
 		{
-			case StickTogetherSceneController.Season.SPRING:
+			case StickTogetherSceneController.Season.spring:
 				GetComponent<PackedSpritePixels>().c = targetList[0];
 			break;
 			
-			case StickTogetherSceneController.Season.SUMMER:
+			case StickTogetherSceneController.Season.summer:
 				GetComponent<PackedSpritePixels>().c = targetList[1];
 			break;
 			
-			case StickTogetherSceneController.Season.WINTER:
+			case StickTogetherSceneController.Season.winter:
 				GetComponent<PackedSpritePixels>().c = targetList[2];
 			break;
 			
-			case StickTogetherSceneController.Season.FALL:
+			case StickTogetherSceneController.Season.fall:
 				GetComponent<PackedSpritePixels>().c = targetList[3];
 			break;
 		}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class FsmEventHelper : MonoBehaviour {
+    public void sendEvent(string eventName) {
+        GetComponent<PlayMakerFSM>().Fsm.Event(eventName);
+    }
+}

@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class SpriteTail : MonoBehaviour {
+    public int verticeCount = 15;
+}

@@ -32,13 +32,21 @@ public class iTween : MonoBehaviour {
 	public static void FadeTo(GameObject target, Hashtable args) { Launch(target, "fade", args); }
 	public static void ValueTo(GameObject target, Hashtable args) { Launch(target, "value", args); }
 
+	static int launched;
+	protected int id;
+
 	static void Launch(GameObject target, string type, Hashtable args) {
-		foreach (iTween running in target.GetComponents<iTween>())
-			if (running.type == type) Destroy(running);
 		iTween tween = target.AddComponent<iTween>();
+		tween.id = ++launched;
 		tween.type = type;
 		tween.args = args;
 		tween.Begin();
+	}
+
+	// As in iTween, a tween that starts ends the older ones of its kind on its object.
+	public void Start() {
+		foreach (iTween running in GetComponents<iTween>())
+			if (running.type == type && running.id < id) Destroy(running);
 	}
 
 	protected void Begin() {

@@ -1,0 +1,4 @@
+public static class NightScene {
+	public static void Build() {
+	}
+}

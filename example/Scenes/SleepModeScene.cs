@@ -1,0 +1,4 @@
+public static class SleepModeScene {
+	public static void Build() {
+	}
+}

@@ -1,0 +1,4 @@
+public static class SortOutBluesScene {
+	public static void Build() {
+	}
+}

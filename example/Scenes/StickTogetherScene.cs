@@ -1,0 +1,4 @@
+public static class StickTogetherScene {
+	public static void Build() {
+	}
+}

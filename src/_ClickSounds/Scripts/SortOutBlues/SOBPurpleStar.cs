@@ -28,6 +28,8 @@ public class SOBPurpleStar : SimpleButton
 	}
 
 	public override void Update(){
+		base.Update();
+
 		if(transform.localPosition.y > 6f)
 			transform.localPosition += new Vector3(0, -SortOutBluesSceneController.force * 2f * Time.deltaTime, 0);
 	}

@@ -12,7 +12,6 @@ namespace UnityEngine {
 	public static class Time {
 		// Set by the host: the example steps 1/30 s a frame.
 		public static float deltaTime = 1f / 30f;
-		public static float time;
 	}
 
 	// Set by the host before a frame; the "down" and "up" states last one frame.
@@ -56,11 +55,8 @@ namespace UnityEngine {
 	// An orthographic camera looking along +z; its rotation is not used.
 	public class Camera : Behaviour {
 		public static Camera main;
-		public bool orthographic = true;
 		public float orthographicSize = 5f;
 		public float nearClipPlane = 0.3f;
-		public CameraClearFlags clearFlags = CameraClearFlags.Skybox;
-		public int cullingMask = -1;
 		public float aspect { get { return (float)Screen.width / Screen.height; } }
 		public Vector3 ScreenToWorldPoint(Vector3 p) {
 			Vector3 c = transform.position;
@@ -152,7 +148,6 @@ namespace UnityEngine {
 	public class Material : Object {
 		public Color color = Color.white;
 		public Vector2 mainTextureScale = Vector2.one;
-		public Texture mainTexture;
 		public int renderQueue = 2000;
 		readonly Dictionary<string, float> floats = new Dictionary<string, float>();
 		public Material() { }
@@ -160,7 +155,6 @@ namespace UnityEngine {
 			name = source.name;
 			color = source.color;
 			mainTextureScale = source.mainTextureScale;
-			mainTexture = source.mainTexture;
 			renderQueue = source.renderQueue;
 			floats = new Dictionary<string, float>(source.floats);
 		}
@@ -178,7 +172,6 @@ namespace UnityEngine {
 		public int[] triangles { get { return (int[])trianglesField.Clone(); } set { trianglesField = (int[])value.Clone(); } }
 		public int vertexCount { get { return verticesField.Length; } }
 		public void RecalculateNormals() { }
-		public void RecalculateBounds() { }
 	}
 
 	public class Renderer : Component {
@@ -207,8 +200,6 @@ namespace UnityEngine {
 	}
 
 	public class AudioClip : Object { }
-	public class AudioSource : Behaviour {
-		public AudioClip clip;
-	}
+	public class AudioSource : Behaviour { }
 	public class Animation : Behaviour { }
 }

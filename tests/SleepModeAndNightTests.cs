@@ -35,11 +35,19 @@ public class SleepModeAndNightTests {
 		var rotations = new List<float>();
 		var scales = new List<float>();
 		var positions = new List<Vector3>();
+		// more pulsers: plain ones (none may start on a negative step), one set up at scale 1.6 and one flipped on x
+		var pulsers = new List<SMScalePulser>();
+		for (int i = 0; i < 5; i++) pulsers.Add(Host.Make("Pulser" + i, 0, 0, 0, typeof(SMScalePulser)).GetComponent<SMScalePulser>());
+		pulsers.ForEach(p => p.pulseSpeed = 0.5f);
+		pulsers[3].transform.localScale = Vector3.one * 1.6f;
+		pulsers[4].flipX = true;
 		for (int i = 0; i < 300; i++) {
 			Host.Step("frames:1");
 			rotations.Add(Signed(Find("RotationPulser").transform.localEulerAngles.z));
 			scales.Add(Find("ScalePulser").transform.localScale.x);
 			positions.Add(Position("PositionPulser"));
+			if (i >= 200) Assert.All(pulsers, p => Assert.InRange(Mathf.Abs(p.transform.localScale.x), 0.78f, 1.52f));
+			Assert.True(pulsers[4].transform.localScale.x < 0);
 		}
 		Assert.InRange(rotations.Min(), -20.01f, -15f);
 		Assert.InRange(rotations.Max(), 15f, 20.01f);

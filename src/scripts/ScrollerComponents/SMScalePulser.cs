@@ -13,24 +13,25 @@ public class SMScalePulser : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
         pulseSpeed = Random.Range(pulseSpeed, pulseSpeed * 2.0f);
-        scaleStep *= Mathf.Round(Random.Range(0f, 1f)) * 2.0f - 1.0f;
+        if (randomDirection) direction = (int)(Mathf.Round(Random.Range(0f, 1f)) * 2.0f - 1.0f);
         if(flipX) transform.localScale = new Vector3(-transform.localScale.x, transform.localScale.y, transform.localScale.z);
         if(flipY) transform.localScale = new Vector3(transform.localScale.x, -transform.localScale.y, transform.localScale.z);
 	}
 
 	// Update is called once per frame
 	void Update () {
-		float diff = transform.localScale.x - scaleMax;
-		float diff2 = transform.localScale.x - scaleMin;
-		if (diff < 0.01f && diff > -0.01f ) {
+		float size = Mathf.Abs(transform.localScale.x);
+		float diff = size - scaleMax;
+		float diff2 = size - scaleMin;
+		if (diff > -0.01f ) {
 			direction = -1;
-		} else if (diff2 < 0.01f && diff2 > -0.01f ) {
+		} else if (diff2 < 0.01f ) {
 			direction = 1;
 		}
-		float goal = transform.localScale.x + (scaleStep * direction);
+		float goal = size + (scaleStep * direction);
 		iTween.ScaleTo(gameObject, iTween.Hash(
-            "x", goal,
-            "y", goal,
+            "x", goal * Mathf.Sign(transform.localScale.x),
+            "y", goal * Mathf.Sign(transform.localScale.y),
             "easetype", iTween.EaseType.linear,
             "time", pulseSpeed
         ));

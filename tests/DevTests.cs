@@ -49,6 +49,16 @@ public class DevTests {
 		Assert.Equal("began ended cancelled ", touches);
 		Host.Step("key:Space");
 		Assert.Equal(new[] { "PAUSE" }, Fsm("Button").events);
+		// a press held on another collider cancels no button; a press that leaves the button cancels it once
+		Host.Step("press:Car");
+		Host.Step("frames:2");
+		Host.Step("release");
+		Assert.Equal("began ended cancelled ", touches);
+		Host.Step("press:Button");
+		Input.mousePosition = Camera.main.WorldToScreenPoint(Host.Find("Car").transform.position);
+		Host.Step("frames:2");
+		Host.Step("release");
+		Assert.Equal("began ended cancelled began cancelled ", touches);
 	}
 
 	[Fact]

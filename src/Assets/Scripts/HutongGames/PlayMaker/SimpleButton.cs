@@ -12,6 +12,7 @@ public class SimpleButton : MonoBehaviour {
     public event EventHandler TouchedSimpleButton;
     [NonSerialized] public ClickHandlers onClick = new ClickHandlers();
     public bool IsReady = true;
+    bool touching;
 
     public class ClickHandlers : List<TouchBeganEventHandler> {
         public void Subscribe(TouchBeganEventHandler handler) {
@@ -31,6 +32,7 @@ public class SimpleButton : MonoBehaviour {
     				if(Physics.Raycast(ray, out hit)) {
     					Debug.Log(hit.collider.name);
     					if (hit.collider.gameObject == this.gameObject) {
+    						touching = true;
     						_TouchBegan();
     					}
     				}
@@ -43,11 +45,12 @@ public class SimpleButton : MonoBehaviour {
 	    				var ray = Camera.main.ScreenPointToRay(new Vector3(mousePosition.x, mousePosition.y, -30));
 	    				if(Physics.Raycast(ray, out hit)) {
 	    					Debug.Log(hit.transform.name);
-	    					if (hit.transform.gameObject != this.gameObject) _TouchCancelled();
+	    					if (touching && hit.transform.gameObject != this.gameObject) { touching = false; _TouchCancelled(); }
 	    				}
 			    }
 
 			    if (Input.GetMouseButtonUp(0)) {
+			        touching = false;
 			        //get the ray baby!!
 					RaycastHit hit = new RaycastHit();
 					var mousePosition = Input.mousePosition;

@@ -8,6 +8,13 @@ using Xunit;
 public class DevTests {
 	static T Get<T>(string name) where T : Component { return Host.Find(name).GetComponent<T>(); }
 	static Fsm Fsm(string name) { return Get<PlayMakerFSM>(name).Fsm; }
+	static string Printed(string step) {
+		var output = new System.IO.StringWriter();
+		var console = System.Console.Out;
+		System.Console.SetOut(output);
+		try { Host.Step(step); } finally { System.Console.SetOut(console); }
+		return output.ToString();
+	}
 
 	[Fact]
 	public void SceneControllerFollowsTheCameraUntilSceneTimeStopsIt() {
@@ -47,7 +54,8 @@ public class DevTests {
 		Assert.Equal("began ended ", touches);
 		Host.Step("tap:Beside");
 		Assert.Equal("began ended cancelled ", touches);
-		Host.Step("key:Space");
+		Host.Make("PlainButton", 0, 0, 0, typeof(SimpleButton));
+		Assert.DoesNotContain("Exception", Printed("key:Space"));
 		Assert.Equal(new[] { "PAUSE" }, Fsm("Button").events);
 		// a press held on another collider cancels no button; a press that leaves the button cancels it once
 		Host.Step("press:Car");
@@ -74,11 +82,7 @@ public class DevTests {
 	[Fact]
 	public void TweenTestClimbsThenCompletes() {
 		Host.Load("Dev");
-		var output = new System.IO.StringWriter();
-		var console = System.Console.Out;
-		System.Console.SetOut(output);
-		try { Host.Step("frames:70"); } finally { System.Console.SetOut(console); }
-		string[] lines = output.ToString().Split('\n');
+		string[] lines = Printed("frames:70").Split('\n');
 		float[] got = lines.Where(l => l.StartsWith("Got: ")).Select(l => float.Parse(l.Substring(5), System.Globalization.CultureInfo.InvariantCulture)).ToArray();
 		Assert.InRange(got.Length, 60, 61);
 		Assert.True(got.Zip(got.Skip(1), (a, b) => b > a).All(up => up));

@@ -11,7 +11,7 @@ public class TailTester : MonoBehaviour {
             if(Mathf.Abs(transform.localPosition.y) > thold) {
                 tail.verticeCount = 4;
             } else {
-                var prc = Mathf.Abs(((float) tail.verticeCount / 15f) - Mathf.Abs(transform.localPosition.y / thold));
+                var prc = Mathf.Abs((tail.verticeCount / 15f) - Mathf.Abs(transform.localPosition.y / thold));
                 tail.verticeCount = Mathf.FloorToInt(Mathf.Lerp(15, 4, prc));
                 Debug.Log(prc);
             }

@@ -19,7 +19,7 @@ public class MeshRoad : ProceduralMesh {
 	public override void Start() {
         base.Start();
         curve = bezier.curves[0];
-        curveInc = 1.0f / (float)bezier.curves.Count;
+        curveInc = 1.0f / bezier.curves.Count;
         timeInc = 1.0f / 3.0f;
 	}
 

@@ -11,7 +11,7 @@ public class MeshRoadBottom : ProceduralMesh {
 	}
 
 	public void Update() {
-        tilingX = road.bezier.totalLength / textureWidth * 1.0f;
+        tilingX = road.bezier.totalLength / textureWidth;
         gameObject.renderer.sharedMaterial.mainTextureScale = new Vector2(tilingX, 1);
 	}
     public float currentTime {

@@ -14,7 +14,6 @@ public class HMZEmmiter : MonoBehaviour {
 	    StartCoroutine(delayedCreation());
 	}
     IEnumerator delayedCreation() {
-        GameObject p = null;
        	yield return null;
     }
 }

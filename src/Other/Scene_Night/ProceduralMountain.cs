@@ -13,7 +13,7 @@ public class ProceduralMountain : ProceduralMesh {
             curve.P2 + Vector2.down * offset
         );
         meshSubdivision = 20;
-        sectionWidth = ((float)Screen.width / 1280.0f) * 2f;
+        sectionWidth = (Screen.width / 1280.0f) * 2f;
         buildShape();
 	    base.Start();
     }

@@ -12,7 +12,7 @@ public class ProceduralRoad : ProceduralMesh {
             curve.CP + Vector2.down * offset,
             curve.P2 + Vector2.down * offset
         );
-        sectionWidth = ((float)Screen.width / 1280.0f) * 3f;
+        sectionWidth = (Screen.width / 1280.0f) * 3f;
         buildShape();
 	    base.Start();
     }

@@ -13,7 +13,7 @@ public class RotateClip : MonoBehaviour {
 	    var x = (Screen.width/2)*0.01f;
 	    Debug.Log(x);
 	    for(int i = 0; i < verticies.Length; i++) {
-	        verticies[i].z = Mathf.Lerp((0-x), (0+x), 1 - Mathf.Pow(4, 1-((verticies[i].z-minz)*0.02f)))-13;
+	        verticies[i].z = Mathf.Lerp(-x, x, 1 - Mathf.Pow(4, 1-((verticies[i].z-minz)*0.02f)))-13;
 	    }
 	    gameObject.GetComponent <SkinnedMeshRenderer>().sharedMesh.vertices = verticies;
 	}

@@ -8,7 +8,7 @@ public class OptimizeMesh : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 	    if (Input.GetMouseButtonDown(0) ){
-					SkinnedMeshRenderer r = gameObject.GetComponent <SkinnedMeshRenderer>() as SkinnedMeshRenderer;
+					SkinnedMeshRenderer r = gameObject.GetComponent <SkinnedMeshRenderer>();
 					Debug.Log("Verticie length is:"+r.sharedMesh.vertexCount);
 					print("# "+r.sharedMesh.vertices.Length);
 					var uvs = r.sharedMesh.uv;

@@ -12,7 +12,7 @@ public class RenderToggle : MonoBehaviour {
     				if (Physics.Raycast(ray, out hit)) {
     					Debug.Log(hit.collider.name);
     					
-    					SkinnedMeshRenderer r = hit.collider.gameObject.GetComponent <SkinnedMeshRenderer>() as SkinnedMeshRenderer;
+    					SkinnedMeshRenderer r = hit.collider.gameObject.GetComponent <SkinnedMeshRenderer>();
     					if( r != null ){
 							r.enabled = !r.enabled;
     						Debug.Log("I GOT THIS MUTHAFUCKA");

@@ -18,7 +18,7 @@ public class SOBYellowStar : SimpleButton
 		if(!isSpinning){
 			isSpinning = true;
 
-			iTween.RotateTo(transform.gameObject, iTween.Hash("rotation", new Vector3(0, 0, 360), "time", 0f));
+			iTween.RotateTo(gameObject, iTween.Hash("rotation", new Vector3(0, 0, 360), "time", 0f));
 		}
 	}
 

@@ -44,7 +44,7 @@ public class SceneController : MonoBehaviour {
     public virtual void Update() {
     	transform.localPosition = new Vector3(
         	(cameraScript.xPos * -1.0f * cameraScript.camHeight) / cameraScript.camWidth,
-        	(cameraScript.yPos * 1.0f * cameraScript.camHeight) / cameraScript.camHeight,
+        	(cameraScript.yPos * cameraScript.camHeight) / cameraScript.camHeight,
         	transform.localPosition.z
         );
 	}

@@ -6,7 +6,6 @@ public class SceneLoader : MonoBehaviour {
 	public SceneLoader() {
 	}
 	public void LoadScene(string sceneName) {
-		string tmpName = sceneName;
-		Application.LoadLevel(tmpName);
+		Application.LoadLevel(sceneName);
 	}
 }

@@ -23,7 +23,7 @@ public class SimpleButton : MonoBehaviour {
 	public virtual void Awake() {
 	}
 	public virtual void Update() {
-	    if (Input.GetKeyDown(KeyCode.Space) && transform.gameObject.GetComponent<FsmEventHelper>()) transform.gameObject.GetComponent<FsmEventHelper>().sendEvent("PAUSE");
+	    if (Input.GetKeyDown(KeyCode.Space) && GetComponent<FsmEventHelper>()) GetComponent<FsmEventHelper>().sendEvent("PAUSE");
 				if (Input.GetMouseButtonDown(0)) {
 					//get the ray baby!!
 					RaycastHit hit = new RaycastHit();

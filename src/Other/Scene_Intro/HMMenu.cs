@@ -26,13 +26,13 @@ public class HMMenu : MonoBehaviour {
     }
     public void UpdatePositions() {
     }
-    // SimpleButto list item touch handler
+    // SimpleButton list item touch handler
     public void TouchedItem(object sender, EventArgs e, GameObject gameObject) {
     }
-    // SimpleButto next touch handler
+    // SimpleButton next touch handler
     public void TouchedNext(object sender, EventArgs e, GameObject gameObject) {
     }
-    // SimpleButto back touch handler
+    // SimpleButton back touch handler
     public void TouchedBack(object sender, EventArgs e, GameObject gameObject) {
     }
     // internal touched index handler (overrideable)

@@ -20,8 +20,8 @@ public class ManagedSpriteToggler : MonoBehaviour {
                 Debug.Log("SPRITE ANIMATION COLLECTION: "+cloneSpriteAnimator.Library);
 
                 tk2dSpriteAnimationClip[] animationClips = cloneSpriteAnimator.Library.clips;
-                int clipAreaCount = animationClips.Length;
-                Debug.Log("SPRITE ANIMATION COLLECTION HAS:"+clipAreaCount+" ITEMS");
+                int clipCount = animationClips.Length;
+                Debug.Log("SPRITE ANIMATION COLLECTION HAS:"+clipCount+" ITEMS");
 
                 cloneSpriteAnimator.Play(clipName);
 			}

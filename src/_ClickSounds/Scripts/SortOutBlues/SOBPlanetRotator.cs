@@ -87,9 +87,9 @@ public partial class SOBPlanetRotator : MonoBehaviour
 	{
 		if(tapPlanet != null)
 		{
-			SimpleButton butt = tapPlanet.GetComponent<SimpleButton>();
+			SimpleButton button = tapPlanet.GetComponent<SimpleButton>();
 
-			if (butt.IsReady)
+			if (button.IsReady)
 			{
 				if (opened){
 					opened = false;

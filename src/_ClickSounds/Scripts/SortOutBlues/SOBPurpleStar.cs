@@ -14,7 +14,7 @@ public class SOBPurpleStar : SimpleButton
 		ResetPosition();
 	}
 
-	protected void Touched(object sender, EventArgs e, GameObject gameObjet){
+	protected void Touched(object sender, EventArgs e, GameObject gameObject){
 		transform.position = new Vector3(0, 10f, 0);
 	}
 

@@ -11,7 +11,7 @@ public class SOBYellowStar : SimpleButton
 		transform.localScale = new Vector3(25f, 25f, 25f);
 	}
 
-	protected void Touched(object sender, EventArgs e, GameObject gameObjet){
+	protected void Touched(object sender, EventArgs e, GameObject gameObject){
 	}
 
 	protected void Spin(){

@@ -10,7 +10,7 @@ public class STShake : MonoBehaviour
 	public List<GameObject> winterParticles;
 	public Rect bounds;
 	public int numParticles;
-	protected int initalCount;
+	protected int initialCount;
 	protected float zPos;
 	public List<GameObject> backgroundTrees;
 

@@ -29,7 +29,7 @@ public class STTrack : TileScroller
 	{
 	}
 
-	protected void TouchedTTrackPiece(object sender, EventArgs e, GameObject go)
+	protected void TouchedTrackPiece(object sender, EventArgs e, GameObject go)
 	{
 	}
 

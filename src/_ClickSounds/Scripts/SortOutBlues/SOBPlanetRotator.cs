@@ -3,7 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-public partial class SOBPlanetRotator : MonoBehaviour
+public class SOBPlanetRotator : MonoBehaviour
 {
 	public List<GameObject> planets;
 	protected List<float> distances;

@@ -2,7 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections;
 
-public partial class SOBRocket : SimpleButton {
+public class SOBRocket : SimpleButton {
 
 	public float maxForce = 80f;
 	public float minForce = 8f;

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 
-public partial class SOBStarCreator : MonoBehaviour
+public class SOBStarCreator : MonoBehaviour
 {
 	public GameObject yellowStar;
 	public GameObject whiteStar;

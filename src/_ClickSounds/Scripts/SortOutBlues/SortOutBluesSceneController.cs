@@ -3,7 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-public partial class SortOutBluesSceneController : SceneController
+public class SortOutBluesSceneController : SceneController
 {	
 	public AudioEffect[] moons;
 	public AudioEffect[] asteroids;

@@ -64,7 +64,7 @@ public class StickTogetherSceneController : SceneController
     trainScript.StartTrain();
 
     int s = (int)currentSeason;
-    s = s == 3 ? -1 : s;
+    s = s == (int)Season.winter ? -1 : s;
     currentSeason = (Season)(s + 1);
     switch (currentSeason)
     {

@@ -82,8 +82,7 @@ public static class Host {
 	public static EaseCamera MainCamera(float size, float z) {
 		GameObject go = Make("Main Camera", 0, 0, z, typeof(Camera), typeof(EaseCamera));
 		go.GetComponent<Camera>().orthographicSize = size;
-		EaseCamera easeCamera = go.GetComponent<EaseCamera>();
-		return easeCamera;
+		return go.GetComponent<EaseCamera>();
 	}
 
 	public static Mesh Quad(float z) {

@@ -83,7 +83,7 @@ public class SleepModeAndNightTests {
 		Assert.Equal(42, vertices.Length);
 		Assert.Equal(mountain.extrusionCurve.Y(0.5f), vertices[20].y, 4);
 		Assert.Equal(-1f, vertices[21].y);
-		Assert.Equal(Find("Mountain").GetComponent<MeshFilter>().mesh.triangles.Length, 20 * 6);
+		Assert.Equal(20 * 6, Find("Mountain").GetComponent<MeshFilter>().mesh.triangles.Length);
 		Assert.Equal(42, Find("Road").GetComponent<MeshFilter>().mesh.vertexCount);
 		Texture2D cloud = Find("Cloud").GetComponent<ProceduralCloud>().cloudTexture;
 		Assert.Equal(64, cloud.width);

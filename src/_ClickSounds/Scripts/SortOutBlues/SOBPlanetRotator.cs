@@ -94,7 +94,7 @@ public class SOBPlanetRotator : MonoBehaviour
 				if (opened){
 					opened = false;
 
-					StartCoroutine(tapPlanet.GetComponent<SimpleButton>().PressFeedback());
+					StartCoroutine(button.PressFeedback());
 
 					iTween.ScaleTo(this.gameObject, iTween.Hash("scale", new Vector3(1f, 1f, 1f), "time", 1f, "easetype", "linear"));
 					iTween.MoveTo (this.gameObject, iTween.Hash("z", zPullback, "time", 1f, "easetype", "linear"));
@@ -115,7 +115,7 @@ public class SOBPlanetRotator : MonoBehaviour
 				else if(tapPlanet.name == "StartPlanet") {
 					opened = true;
 
-					StartCoroutine(tapPlanet.GetComponent<SimpleButton>().PressFeedback());
+					StartCoroutine(button.PressFeedback());
 					pauseScrolling = false;
 
 					iTween.ScaleTo(this.gameObject, iTween.Hash("scale", new Vector3(1f, 1f, 1f), "time", 1f, "easetype", "linear"));

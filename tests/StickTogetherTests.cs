@@ -97,7 +97,7 @@ public class StickTogetherTests {
 		Assert.Equal(z - STTrain.speed, station.position.z, 3);
 		station.position = new Vector3(0, 0.25f, -29.9f);
 		Host.Step("frames:1");
-		Assert.InRange(station.position.z, 30f, 30.5f);
+		Assert.Equal(-29.9f - STTrain.speed + 60f, station.position.z, 3);
 		Host.Step("key:s");
 		Host.Step("frames:58");
 		Assert.False(stopped);

@@ -13,7 +13,7 @@ public class STTrainStation : MonoBehaviour
 		transform.position = new Vector3(transform.position.x, transform.position.y, transform.position.z - StickTogetherSceneController.force);
 		
 		if(transform.position.z < -30f){
-			transform.position = new Vector3(0, 0.25f, 30f - (transform.position.z + 30));
+			transform.position = new Vector3(0, 0.25f, 30f + (transform.position.z + 30));
 		}
 	}
 }

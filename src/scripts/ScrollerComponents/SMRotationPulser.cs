@@ -12,7 +12,7 @@ public class SMRotationPulser : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
         rotationStep *= (Mathf.Round(Random.Range(0f, 1f)) * 2.0f - 1.0f);
-        _targetRotation = transform.localRotation.y + rotationStep;
+        _targetRotation = transform.localEulerAngles.z + rotationStep;
 	    iTween.ValueTo(gameObject, iTween.Hash(
             "from", transform.localEulerAngles.z,
             "to", _targetRotation,

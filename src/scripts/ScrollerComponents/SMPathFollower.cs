@@ -36,7 +36,7 @@ public class SMPathFollower : MonoBehaviour {
                         _canMove = false;
                     }
                 } else {
-                    iTween.ScaleTo(gameObject, iTween.Hash("x", transform.localScale.x, "y", transform.localScale.y, "z", transform.localScale.z, "time", .1f, "oncomplete", "OnScaleDownComplete"));
+                    iTween.ScaleTo(gameObject, iTween.Hash("x", 0f, "y", 0f, "z", 0f, "time", .1f, "oncomplete", "OnScaleDownComplete"));
                     _canMove = false;
                 }
             }

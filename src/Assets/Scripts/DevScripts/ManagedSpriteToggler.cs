@@ -16,6 +16,7 @@ public class ManagedSpriteToggler : MonoBehaviour {
                 var clipName = "Getting Into Car_AA";
                 
                 tk2dSpriteAnimator cloneSpriteAnimator = hit.collider.gameObject.GetComponent< tk2dSpriteAnimator >();
+                if (cloneSpriteAnimator == null) return;
 
                 Debug.Log("SPRITE ANIMATION COLLECTION: "+cloneSpriteAnimator.Library);
 

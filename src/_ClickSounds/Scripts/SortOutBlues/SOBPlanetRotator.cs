@@ -58,6 +58,7 @@ public class SOBPlanetRotator : MonoBehaviour
 		{
 			LegoPiece piece = planets[i].GetComponent<LegoPiece>();
 			piece.isActive = false;
+			piece.Touch -= TouchedPlanet;
 			piece.Touch += TouchedStartPlanet;
 		}
 	}
@@ -74,6 +75,7 @@ public class SOBPlanetRotator : MonoBehaviour
 		{
 			LegoPiece piece = planet.GetComponent<LegoPiece>();
 			piece.isActive = true;
+			piece.Touch -= TouchedStartPlanet;
 			piece.Touch += TouchedPlanet;
 		}
 	}

@@ -18,10 +18,11 @@ public class SOBYellowStar : SimpleButton
 		if(!isSpinning){
 			isSpinning = true;
 
-			iTween.RotateTo(gameObject, iTween.Hash("rotation", new Vector3(0, 0, 360), "time", 0f));
+			iTween.RotateAdd(gameObject, iTween.Hash("amount", new Vector3(0, 0, 360), "time", 1f, "oncomplete", "DoneSpinning"));
 		}
 	}
 
 	public void DoneSpinning(){
+		isSpinning = false;
 	}
 }

@@ -29,7 +29,7 @@ public class iTween : MonoBehaviour {
 	public static void ScaleTo(GameObject target, Hashtable args) { Launch(target, "scale", args); }
 	public static void ScaleTo(GameObject target, Vector3 scale, float time) { ScaleTo(target, Hash("scale", scale, "time", time)); }
 	public static void RotateTo(GameObject target, Hashtable args) { Launch(target, "rotate", args); }
-	public static void RotateAdd(GameObject target, Hashtable args) { Launch(target, "rotateadd", args); }
+	public static void RotateAdd(GameObject target, Hashtable args) { Launch(target, "rotate", args); }
 	public static void FadeTo(GameObject target, Hashtable args) { Launch(target, "fade", args); }
 	public static void ValueTo(GameObject target, Hashtable args) { Launch(target, "value", args); }
 
@@ -59,8 +59,10 @@ public class iTween : MonoBehaviour {
 		switch (type) {
 			case "move": from = isLocal ? transform.localPosition : transform.position; to = Axes(from, "position"); break;
 			case "scale": from = transform.localScale; to = Axes(from, "scale"); break;
-			case "rotate": from = isLocal ? transform.localEulerAngles : transform.eulerAngles; to = Axes(from, "rotation"); break;
-			case "rotateadd": from = isLocal ? transform.localEulerAngles : transform.eulerAngles; to = from + (Vector3)args["amount"]; break;
+			case "rotate":
+				from = isLocal ? transform.localEulerAngles : transform.eulerAngles;
+				to = args.Contains("amount") ? from + (Vector3)args["amount"] : Axes(from, "rotation");
+				break;
 			case "fade":
 				from = new Vector3(renderer ? renderer.material.color.a : 0, 0, 0);
 				to = new Vector3(args.Contains("amount") ? Convert.ToSingle(args["amount"]) : 0, 0, 0);
@@ -100,7 +102,7 @@ public class iTween : MonoBehaviour {
 		switch (type) {
 			case "move": if (isLocal) transform.localPosition = v; else transform.position = v; break;
 			case "scale": transform.localScale = v; break;
-			case "rotate": case "rotateadd": if (isLocal) transform.localEulerAngles = v; else transform.eulerAngles = v; break;
+			case "rotate": if (isLocal) transform.localEulerAngles = v; else transform.eulerAngles = v; break;
 			case "fade":
 				if (renderer) { Color c = renderer.material.color; c.a = v.x; renderer.material.color = c; }
 				break;
